@@ -27,7 +27,7 @@ namespace NMSAPIV2.AdService {
             return base.Channel.addAd(request);
         }
         
-        public NMSAPIV2.AdService.ResHeader addAd(NMSAPIV2.AdService.AuthHeader AuthHeader, ref NMSAPIV2.AdService.AdType[] adTypes) {
+        public NMSAPIV2.CampaignService.ResHeader addAd(NMSAPIV2.CampaignService.AuthHeader AuthHeader, ref NMSAPIV2.AdService.AdType[] adTypes) {
             NMSAPIV2.AdService.addAdRequest inValue = new NMSAPIV2.AdService.addAdRequest();
             inValue.AuthHeader = AuthHeader;
             inValue.adTypes = adTypes;
@@ -41,7 +41,7 @@ namespace NMSAPIV2.AdService {
             return base.Channel.copyAd(request);
         }
         
-        public NMSAPIV2.AdService.ResHeader copyAd(NMSAPIV2.AdService.AuthHeader AuthHeader, long[] groupIds, long[] adIds, out string response) {
+        public NMSAPIV2.CampaignService.ResHeader copyAd(NMSAPIV2.CampaignService.AuthHeader AuthHeader, long[] groupIds, long[] adIds, out string response) {
             NMSAPIV2.AdService.copyAdRequest inValue = new NMSAPIV2.AdService.copyAdRequest();
             inValue.AuthHeader = AuthHeader;
             inValue.groupIds = groupIds;
@@ -56,7 +56,7 @@ namespace NMSAPIV2.AdService {
             return base.Channel.deleteAd(request);
         }
         
-        public NMSAPIV2.AdService.ResHeader deleteAd(NMSAPIV2.AdService.AuthHeader AuthHeader, long[] adIds, out string response) {
+        public NMSAPIV2.CampaignService.ResHeader deleteAd(NMSAPIV2.CampaignService.AuthHeader AuthHeader, long[] adIds, out string response) {
             NMSAPIV2.AdService.deleteAdRequest inValue = new NMSAPIV2.AdService.deleteAdRequest();
             inValue.AuthHeader = AuthHeader;
             inValue.adIds = adIds;
@@ -70,7 +70,7 @@ namespace NMSAPIV2.AdService {
             return base.Channel.getAdByAdId(request);
         }
         
-        public NMSAPIV2.AdService.ResHeader getAdByAdId(NMSAPIV2.AdService.AuthHeader AuthHeader, long[] adIds, out NMSAPIV2.AdService.AdType[] adTypes) {
+        public NMSAPIV2.CampaignService.ResHeader getAdByAdId(NMSAPIV2.CampaignService.AuthHeader AuthHeader, long[] adIds, out NMSAPIV2.AdService.AdType[] adTypes) {
             NMSAPIV2.AdService.getAdByAdIdRequest inValue = new NMSAPIV2.AdService.getAdByAdIdRequest();
             inValue.AuthHeader = AuthHeader;
             inValue.adIds = adIds;
@@ -84,7 +84,7 @@ namespace NMSAPIV2.AdService {
             return base.Channel.getAdByGroupId(request);
         }
         
-        public NMSAPIV2.AdService.ResHeader getAdByGroupId(NMSAPIV2.AdService.AuthHeader AuthHeader, long groupId, out NMSAPIV2.AdService.AdType[] adTypes) {
+        public NMSAPIV2.CampaignService.ResHeader getAdByGroupId(NMSAPIV2.CampaignService.AuthHeader AuthHeader, long groupId, out NMSAPIV2.AdService.AdType[] adTypes) {
             NMSAPIV2.AdService.getAdByGroupIdRequest inValue = new NMSAPIV2.AdService.getAdByGroupIdRequest();
             inValue.AuthHeader = AuthHeader;
             inValue.groupId = groupId;
@@ -98,7 +98,7 @@ namespace NMSAPIV2.AdService {
             return base.Channel.getAdIdByGroupId(request);
         }
         
-        public NMSAPIV2.AdService.ResHeader getAdIdByGroupId(NMSAPIV2.AdService.AuthHeader AuthHeader, long groupId, out long[] adIds) {
+        public NMSAPIV2.CampaignService.ResHeader getAdIdByGroupId(NMSAPIV2.CampaignService.AuthHeader AuthHeader, long groupId, out long[] adIds) {
             NMSAPIV2.AdService.getAdIdByGroupIdRequest inValue = new NMSAPIV2.AdService.getAdIdByGroupIdRequest();
             inValue.AuthHeader = AuthHeader;
             inValue.groupId = groupId;
@@ -112,7 +112,7 @@ namespace NMSAPIV2.AdService {
             return base.Channel.replaceAd(request);
         }
         
-        public NMSAPIV2.AdService.ResHeader replaceAd(NMSAPIV2.AdService.AuthHeader AuthHeader, long[] adIds, long adId, out string response) {
+        public NMSAPIV2.CampaignService.ResHeader replaceAd(NMSAPIV2.CampaignService.AuthHeader AuthHeader, long[] adIds, long adId, out string response) {
             NMSAPIV2.AdService.replaceAdRequest inValue = new NMSAPIV2.AdService.replaceAdRequest();
             inValue.AuthHeader = AuthHeader;
             inValue.adIds = adIds;
@@ -127,7 +127,7 @@ namespace NMSAPIV2.AdService {
             return base.Channel.setAdStatus(request);
         }
         
-        public NMSAPIV2.AdService.ResHeader setAdStatus(NMSAPIV2.AdService.AuthHeader AuthHeader, NMSAPIV2.AdService.StatusType[] statusTypes, out string response) {
+        public NMSAPIV2.CampaignService.ResHeader setAdStatus(NMSAPIV2.CampaignService.AuthHeader AuthHeader, NMSAPIV2.AdService.StatusType[] statusTypes, out string response) {
             NMSAPIV2.AdService.setAdStatusRequest inValue = new NMSAPIV2.AdService.setAdStatusRequest();
             inValue.AuthHeader = AuthHeader;
             inValue.statusTypes = statusTypes;
@@ -141,7 +141,7 @@ namespace NMSAPIV2.AdService {
             return base.Channel.updateAd(request);
         }
         
-        public NMSAPIV2.AdService.ResHeader updateAd(NMSAPIV2.AdService.AuthHeader AuthHeader, ref NMSAPIV2.AdService.AdType[] adTypes) {
+        public NMSAPIV2.CampaignService.ResHeader updateAd(NMSAPIV2.CampaignService.AuthHeader AuthHeader, ref NMSAPIV2.AdService.AdType[] adTypes) {
             NMSAPIV2.AdService.updateAdRequest inValue = new NMSAPIV2.AdService.updateAdRequest();
             inValue.AuthHeader = AuthHeader;
             inValue.adTypes = adTypes;

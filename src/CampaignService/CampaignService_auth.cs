@@ -143,4 +143,44 @@ namespace NMSAPIV2.CampaignService {
         }
     }
 
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://api.baidu.com/sem/common/v2")]
+    public class ResHeader : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int statusField;
+        
+        private Failure[] failuresField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+                this.RaisePropertyChanged("status");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("failures", Order=1)]
+        public Failure[] failures {
+            get {
+                return this.failuresField;
+            }
+            set {
+                this.failuresField = value;
+                this.RaisePropertyChanged("failures");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
 }

@@ -3,6 +3,7 @@ namespace NMSAPIV2.GroupService {
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
     using System.ServiceModel;
+    using NMSAPIV2.CampaignService;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
@@ -213,5 +214,19 @@ namespace NMSAPIV2.GroupService {
             this.ResHeader = ResHeader;
             this.groupTypes = groupTypes;
         }
+    }
+
+    [System.SerializableAttribute()]
+    [XmlType(Namespace="https://api.baidu.com/sem/nms/v2")]
+    public partial class GroupType {
+
+        [XmlElement(Order=0)]
+        public long groupId;
+
+        [XmlElement(Order=1)]
+        public long campaignId;
+
+        [XmlElement(Order=2)]
+        public string groupName;
     }
 }
