@@ -6,6 +6,7 @@ namespace NMSAPIV2.Tests {
     using System.Net.Sockets;
     using System.ServiceModel;
     using System.Threading;
+    using System.Threading.Tasks;
     using NMSAPIV2.AdService;
     using NMSAPIV2.CampaignService;
     using NMSAPIV2.GroupConfigService;
@@ -124,7 +125,7 @@ namespace NMSAPIV2.Tests {
         }
 
         [Fact]
-        public void AReportIsMadeAndFetched() {
+        public async Task AReportIsMadeAndFetched() {
             var groupId = NewGroup();
             var adId = NewAds(groupId, "shoes")[0];
             var reports = Channel<ReportService>();
@@ -132,7 +133,7 @@ namespace NMSAPIV2.Tests {
                 groupIds = new[] { groupId }, startDate = DateTime.Today, endDate = DateTime.Today } }).reportId;
             Assert.Equal(1, reports.getReportState(new() { AuthHeader = Auth, reportId = reportId }).state);
             var url = reports.getReportFileUrl(new() { AuthHeader = Auth, reportId = reportId }).reportFileUrl;
-            Assert.Equal($"groupId,adId,title,status\n{groupId},{adId},shoes,0\n", new HttpClient().GetStringAsync(url).Result);
+            Assert.Equal($"groupId,adId,title,status\n{groupId},{adId},shoes,0\n", await new HttpClient().GetStringAsync(url));
         }
 
         [Fact]
