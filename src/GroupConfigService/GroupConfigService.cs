@@ -65,7 +65,7 @@ namespace NMSAPIV2.GroupConfigService {
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         getCtKeywordResponse getCtKeyword(getCtKeywordRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="https://api.baidu.com/sem/sms/v2/AccountService/getQtKeyword", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="https://api.baidu.com/sem/nms/v2/GroupConfigService/getQtKeyword", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         getQtKeywordResponse getQtKeyword(getQtKeywordRequest request);
     }
